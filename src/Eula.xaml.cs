@@ -57,10 +57,13 @@ namespace Zalvazo.Branding.MainstreamFirmwareUpdate
 
             IntPtr hBitmap = gdiPlusBitmap.GetHbitmap();
             bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+            DeleteObject(hBitmap);
 
             gdiPlusBitmap.Dispose();
 
             return bitmapSource;
         }
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
     }
 }
